@@ -1,0 +1,34 @@
+using UnityEngine;
+
+[System.Serializable]
+public partial class GunMovement : MonoBehaviour {
+	public GunMovement () {
+		MovementSpeed = 1;
+		MovementAmount = 1;
+		Aim = 0.1f;
+		MovingDistance = 0.1f;
+		MyTimes = 3.28f;
+		MyTimes2 = 5;
+		MyTimes3 = 2;
+		HipHoldUp = 0.1f;
+	}
+
+	public virtual void Start () {
+		DefualtPosition = transform.localPosition;
+	}
+
+	public virtual void Update () {
+		if (Input.GetButton ("Fire2")) {
+			HipHold = Mathf.SmoothDamp (HipHold, 0.07f, ref HipHoldUp, Aim);
+		}
+		if (!Input.GetButton ("Fire2")) {
+			HipHold = Mathf.SmoothDamp (HipHold, 0, ref HipHoldUp, Aim);
+		}
+
+		MovementX = Input.GetAxis ("Mouse X") * Time.deltaTime * MovementAmount;
+		MovementY = Input.GetAxis ("Mouse Y") * Time.deltaTime * MovementAmount;
+
+		NewGunPosition = new Vector3 (-HipHold * MyTimes + DefualtPosition.x + MovementX, HipHold / MyTimes2 + DefualtPosition.y + MovementY, -HipHold * MyTimes3 + DefualtPosition.z);
+		Gun.transform.localPosition = Vector3.Lerp (Gun.transform.localPosition, NewGunPosition, MovementSpeed * Time.deltaTime);
+	}
+}
