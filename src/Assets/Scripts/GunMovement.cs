@@ -2,6 +2,9 @@ using UnityEngine;
 
 [System.Serializable]
 public partial class GunMovement : MonoBehaviour {
+	public float MovementSpeed, MovementAmount, Aim, MovingDistance, MyTimes, MyTimes2, MyTimes3, HipHoldUp, HipHold, MovementX, MovementY;
+	public Vector3 DefualtPosition, NewGunPosition;
+	public GameObject Gun;
 	public GunMovement () {
 		MovementSpeed = 1;
 		MovementAmount = 1;
