@@ -3,7 +3,7 @@ using UnityEngine;
 [System.Serializable]
 public partial class GunMovement : MonoBehaviour {
 	public float MovementSpeed, MovementAmount, Aim, MovingDistance, MyTimes, MyTimes2, MyTimes3, HipHoldUp, HipHold, MovementX, MovementY;
-	public Vector3 DefualtPosition, NewGunPosition;
+	public Vector3 DefaultPosition, NewGunPosition;
 	public GameObject Gun;
 	public GunMovement () {
 		MovementSpeed = 1;
@@ -17,7 +17,7 @@ public partial class GunMovement : MonoBehaviour {
 	}
 
 	public virtual void Start () {
-		DefualtPosition = transform.localPosition;
+		DefaultPosition = transform.localPosition;
 	}
 
 	public virtual void Update () {
@@ -31,7 +31,7 @@ public partial class GunMovement : MonoBehaviour {
 		MovementX = Input.GetAxis ("Mouse X") * Time.deltaTime * MovementAmount;
 		MovementY = Input.GetAxis ("Mouse Y") * Time.deltaTime * MovementAmount;
 
-		NewGunPosition = new Vector3 (-HipHold * MyTimes + DefualtPosition.x + MovementX, HipHold / MyTimes2 + DefualtPosition.y + MovementY, -HipHold * MyTimes3 + DefualtPosition.z);
+		NewGunPosition = new Vector3 (-HipHold * MyTimes + DefaultPosition.x + MovementX, HipHold / MyTimes2 + DefaultPosition.y + MovementY, -HipHold * MyTimes3 + DefaultPosition.z);
 		Gun.transform.localPosition = Vector3.Lerp (Gun.transform.localPosition, NewGunPosition, MovementSpeed * Time.deltaTime);
 	}
 }
